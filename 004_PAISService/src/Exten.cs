@@ -1,0 +1,55 @@
+namespace PAISService
+{
+    using System;
+    using System.ServiceModel;
+    using P1K = PAISLib;
+    using P2IS = SytaTro;
+
+  /// <summary>
+  /// Extensions pro GsbTypes
+  /// </summary>
+  public static class Exten
+  {
+
+    /// <summary>
+    /// Vyvolá FaultException s GSB a AGENDA kódem
+    /// </summary>
+    /// <param name="errorCode">GSB kód</param>
+    /// <param name="errorDetailCode">AGENDA kód</param>
+    public static void Faul(this P1K.VysledekSubKodType errorCode, string errorDetailCode)
+    {
+      var reason = new FaultReason(string.Format("{0}|{1}", errorCode, errorDetailCode));
+      throw new FaultException(reason);
+    }
+    /// <summary>
+    /// Vyvolá FaultException s GSB a AGENDA kódem
+    /// </summary>
+    /// <param name="errorCode">GSB kód</param>
+    /// <param name="errorDetailCode">AGENDA kód</param>
+    public static void Faul(this P2IS.VysledekSubKodType errorCode, string errorDetailCode)
+    {
+      var reason = new FaultReason(string.Format("{0}|{1}", errorCode, errorDetailCode));
+      throw new FaultException(reason);
+    }
+
+    /// <summary>
+    /// Zapíše do logu chyb
+    /// </summary>
+    /// <param name="ex">chyba</param>
+    /// <param name="komentar">potřebná informace</param>
+    public static void zapsatDoLoguChyb(this Exception ex, string komentar)
+    {
+      try
+      {
+      }
+      catch (Exception)
+      {
+        PAISService.Exten.Faul(P1K.VysledekSubKodType._23, "Chyba při logování aplikace");
+      }
+      finally
+      {
+      }
+    }
+
+    }
+}
