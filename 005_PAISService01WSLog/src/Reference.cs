@@ -1,3 +1,5 @@
+using Stav_Type = cz.rensanor.gsb.schemas.GsbTypy.v1.StavOvereniEntitaType;
+
 namespace PAISService01.WS_Log {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]

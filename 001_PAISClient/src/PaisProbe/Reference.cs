@@ -17,6 +17,12 @@ namespace PAISClient.PaisProbe {
         
         /// <remarks/>
         VAROVANI,
+        
+        /// <remarks/>
+        Item0 = OK,
+        
+        /// <remarks/>
+        Item1 = CHYBA,
     }
     
     /// <remarks/>
@@ -131,6 +137,9 @@ namespace PAISClient.PaisProbe {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("SPECIFIKACE V POPISU")]
         SPECIFIKACEVPOPISU,
+        
+        /// <remarks/>
+        N23 = APLIKACNICHYBA,
     }
     
     /// <remarks/>

@@ -82,6 +82,15 @@ namespace PAISLib {
         
         /// <remarks/>
         VAROVANI,
+        
+        /// <remarks/>
+        _0 = OK,
+        
+        /// <remarks/>
+        _1 = CHYBA,
+        
+        /// <remarks/>
+        _2 = VAROVANI,
     }
     
     /// <remarks/>
@@ -196,6 +205,36 @@ namespace PAISLib {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("SPECIFIKACE V POPISU")]
         SPECIFIKACEVPOPISU,
+        
+        /// <remarks/>
+        _3 = NENIOPRAVNENI,
+        
+        /// <remarks/>
+        _16 = NENIIMPLEMENTOVANO,
+        
+        /// <remarks/>
+        N17 = NENIKDISPOZICI,
+        
+        /// <remarks/>
+        _18 = NENALEZENO,
+        
+        /// <remarks/>
+        _20 = NEVALIDNIDATA,
+        
+        /// <remarks/>
+        N20 = NEVALIDNIDATA,
+        
+        /// <remarks/>
+        _21 = NEVALIDNIZADOST,
+        
+        /// <remarks/>
+        ZadostNeobsahujeZadnouEntitu = NEVALIDNIZADOST,
+        
+        /// <remarks/>
+        _23 = APLIKACNICHYBA,
+        
+        /// <remarks/>
+        VnitrniChybaAplikace = APLIKACNICHYBA,
     }
     
     /// <remarks/>

@@ -16,6 +16,12 @@ namespace Dummi.v1 {
         
         /// <remarks/>
         Hruba,
+        
+        /// <remarks/>
+        Dlouhosrsta,
+        
+        /// <remarks/>
+        Kratkosrsta,
     }
     
     /// <remarks/>
@@ -32,6 +38,9 @@ namespace Dummi.v1 {
 
         /// <remarks/>
         Velky,
+
+        /// <remarks/>
+        Velka = Velky,
     }
     
     /// <remarks/>

@@ -312,6 +312,12 @@ namespace SytaTro {
         CHYBA,
         
         VAROVANI,
+        
+        Item0 = OK,
+        
+        Item1 = CHYBA,
+        
+        Item2 = VAROVANI,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
@@ -398,6 +404,14 @@ namespace SytaTro {
         
         [System.Xml.Serialization.XmlEnumAttribute("SPECIFIKACE V POPISU")]
         SPECIFIKACEVPOPISU,
+        
+        Item3 = NENIOPRAVNENI,
+        
+        Item18 = NENALEZENO,
+        
+        Item21 = NEVALIDNIZADOST,
+        
+        Item23 = APLIKACNICHYBA,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,3 +1,5 @@
+using Dummi.v1;
+
 namespace cz.rensanor.a999.schemas.PaisDummi.v1 {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
