@@ -41,6 +41,10 @@ namespace PAISService
     {
       try
       {
+        using (var log = new PAISService01.WS_Log.WS_eGSB_LogClient())
+        {
+          log.ZalogujChybu(ex.ToString(), komentar, 0);
+        }
       }
       catch (Exception)
       {

@@ -5,7 +5,8 @@ namespace PAISService
     using System.Collections.Generic;
     using System.Linq;
     using System.Xml.Serialization;
-    using PAISProbe;
+    using PAISClient.PaisProbe;
+    using PAISProbe = PAISClient.PaisProbe;
 
     /// <summary>
     /// Implements the paisProbe availability check. On success it reports this AIS as available;
@@ -144,6 +145,11 @@ namespace PAISService
 			}
 
             return result;
+        }
+
+        public System.Threading.Tasks.Task<PAISProbe.paisProbeResponse> paisProbeAsync(PAISProbe.paisProbeRequest request)
+        {
+            return System.Threading.Tasks.Task.FromResult(paisProbe(request));
         }
     }
 }
