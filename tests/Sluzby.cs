@@ -34,7 +34,7 @@ namespace PAISService.Tests
             proces.Start();
             proces.BeginOutputReadLine();
             procesy.Add(proces);
-            for (int i = 0; i < 600 && Radky(vystup).Count < radku; i++) Thread.Sleep(100);
+            for (int i = 0; i < 600 && !proces.HasExited && Radky(vystup).Count < radku; i++) Thread.Sleep(100);
             Assert.True(Radky(vystup).Count >= radku, exe + " did not start");
         }
 
