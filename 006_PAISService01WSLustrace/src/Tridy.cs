@@ -40,29 +40,11 @@ namespace PAISService01.WS_Lustrace {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="VysledekLustraceType", Namespace="http://schemas.datacontract.org/2004/07/WS_eGSB_Lustrace.Tridy")]
     public enum VysledekLustraceType : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NegativniLustrace = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        PozitivniLustrace = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ProverovanaLustrace = 2,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="VysledekLustraceOsobyType", Namespace="http://schemas.datacontract.org/2004/07/WS_eGSB_Lustrace.Tridy")]
     public enum VysledekLustraceOsobyType : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NegativniLustrace = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        PozitivniLustrace = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ProverovanaLustrace = 2,
     }
 }
