@@ -42,7 +42,7 @@ namespace PAISService.Tests
             Assert.Equal(VysledekKodType.CHYBA, odpoved.OdpovedStatus.Status.VysledekKod);
             Assert.Equal("23", odpoved.OdpovedStatus.Status.VysledekDetail[0].VysledekAppKod);
             Assert.Equal(VysledekSubKodType.APLIKACNICHYBA, odpoved.OdpovedStatus.Status.VysledekDetail[0].VysledekSubKod);
-            Assert.Contains("ZalogujChybu komentar=paisProbe", sluzby.VystupStubu);
+            Assert.True(sluzby.StubVypsal("ZalogujChybu komentar=paisProbe"));
         }
     }
 }

@@ -43,8 +43,12 @@ namespace PAISService.Tests
             lock (vystup) return vystup.ToList();
         }
 
-        /// <summary>What the log stub has printed so far.</summary>
-        public string VystupStubu { get { return string.Join("\n", Radky(vystupStubu)); } }
+        /// <summary>Waits up to five seconds for the log stub to print the text.</summary>
+        public bool StubVypsal(string text)
+        {
+            for (int i = 0; i < 50 && !Radky(vystupStubu).Any(r => r.Contains(text)); i++) Thread.Sleep(100);
+            return Radky(vystupStubu).Any(r => r.Contains(text));
+        }
 
         public static T Kanal<T>(string sluzba)
         {
