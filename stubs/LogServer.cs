@@ -1,5 +1,5 @@
 // Stand-in: a small working replacement of the eGSB log web service (which cannot be had here).
-// It implements 005's IWS_eGSB_Log, keeps what it is sent in memory and prints each record.
+// It implements 005's IWS_eGSB_Log, keeps the logged queries in memory and prints each record.
 namespace LogServer
 {
     using System;
@@ -14,11 +14,9 @@ namespace LogServer
     public class LogServer : IWS_eGSB_Log
     {
         private readonly Dictionary<long, Dotaz_Type> dotazy = new Dictionary<long, Dotaz_Type>();
-        private readonly List<string> zaznamy = new List<string>();
 
         private void Zapis(long dotazID, string zaznam)
         {
-            zaznamy.Add(dotazID + " " + zaznam);
             Console.WriteLine("[{0}] {1}", dotazID, zaznam);
         }
 
