@@ -75,11 +75,14 @@ namespace PAISLib.Toolkit {
         public static string HandlePrefixes(string req) {
             if (string.IsNullOrWhiteSpace(req)) return req;
             req = req.Trim();
-            var p = req.IndexOf(">");
+            // Zacatek korenoveho elementu za pripadnou XML deklaraci
+            var z = req.StartsWith("<?") ? req.IndexOf("?>") + 2 : 0;
+            var p = req.IndexOf(">", z);
             if (p > 0) {
-                // Only the first tag, up to the first ">", is searched for an existing xsd
-                // declaration.
-                var p1 = req.IndexOf("xmlns:xsd", 0, p);
+                // Prazdny element "<x/>": prefix patri pred "/>"
+                if (req[p - 1] == '/') p--;
+                // Only the root's start tag is searched for an existing xsd declaration.
+                var p1 = req.IndexOf("xmlns:xsd", z, p - z);
                 if (p1 < 0) // Prefix xsd nebyl nalezen
                 {
                     var req2 = req.Insert(p, " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" ");
