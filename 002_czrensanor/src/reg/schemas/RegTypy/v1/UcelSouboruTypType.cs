@@ -33,7 +33,7 @@ namespace cz.rensanor.reg.schemas.RegTypy.v1
         [EnumMember]
         AIFOAISEO,
 
-        [EnumMember(Value = "AIFOAISEO")]
+        [EnumMember]
         AIFOAISEO1,
 
         [EnumMember]
