@@ -1,6 +1,8 @@
 namespace PAISService.Tests
 {
+    using System;
     using System.Linq;
+    using System.Xml;
     using Dummi.v1;
     using PAISLib;
     using PAISLib.Toolkit;
@@ -9,16 +11,16 @@ namespace PAISService.Tests
     [Collection("Sluzby")]
     public class CtiDataTests
     {
-        private static CtiDataResponseType CtiData(object polozka, EntitaInfoGsbType entitaInfo = null, bool sZadosti = true)
+        private static CtiDataResponseType CtiData(object polozka, EntitaInfoGsbType entitaInfo = null, Action<CtiDataType> zmena = null)
         {
             var dotaz = new CtiDataType
             {
                 ZadostAgendaInfo = new ZadostAgendaInfoGsbType { AgendaZadostId = "A-3" },
                 ZadostGsbInfo = new ZadostGsbInfoGsbType { GsbZadostId = "G-3", GsbKrokId = "K-3" },
                 EntitaInfo = entitaInfo,
+                Zadost = new CtiDataTypeZadost { CtiDataData = XmlTools.SerializeToElement(new DummiDotazType { Item = polozka }) },
             };
-            if (sZadosti)
-                dotaz.Zadost = new CtiDataTypeZadost { CtiDataData = XmlTools.SerializeToElement(new DummiDotazType { Item = polozka }) };
+            zmena?.Invoke(dotaz);
             return Sluzby.Kanal<paisCtiDataPortType>("PaisCtiData").paisCtiData(new paisCtiDataRequest(dotaz)).CtiDataResponse;
         }
 
@@ -61,16 +63,29 @@ namespace PAISService.Tests
         }
 
         [Fact]
+        public void HandlePrefixes_adds_xsd_to_the_root_after_a_declaration_and_in_an_empty_element()
+        {
+            foreach (var text in new[] { "<?xml version=\"1.0\"?><DummiDotazType><Entita /></DummiDotazType>", "<DummiDotazType />" })
+            {
+                var doc = new XmlDocument();
+                doc.LoadXml(XmlTools.HandlePrefixes(text));
+                Assert.Equal("http://www.w3.org/2001/XMLSchema", doc.DocumentElement.GetAttribute("xmlns:xsd"));
+            }
+        }
+
+        [Fact]
         public void Wrong_queries_answer_their_error_codes()
         {
             var vystupJakoDotaz = CtiData(new PaisDotazTypeEntita { KontextData = new VystupPesType() });
             var vedlejsiEntita = CtiData(new PaisDotazTypeVedlejsiEntita());
-            var bezZadosti = CtiData(null, null, false);
+            var bezZadosti = CtiData(null, null, d => d.Zadost = null);
+            var bezAgendaInfo = CtiData(new PaisDotazTypeEntita { KontextData = new VstupPesType { NecoJineho = "Jan" } }, null, d => d.ZadostAgendaInfo = null);
 
             Assert.Equal(VysledekSubKodType.NEVALIDNIDATA, vystupJakoDotaz.OdpovedStatus.Status.VysledekDetail[0].VysledekSubKod);
             Assert.Equal(VysledekSubKodType.NENIIMPLEMENTOVANO, vedlejsiEntita.OdpovedStatus.Status.VysledekDetail[0].VysledekSubKod);
             Assert.Equal(VysledekSubKodType.NEVALIDNIZADOST, bezZadosti.OdpovedStatus.Status.VysledekDetail[0].VysledekSubKod);
-            Assert.All(new[] { vystupJakoDotaz, vedlejsiEntita, bezZadosti }, o => Assert.Equal(VysledekKodType.CHYBA, o.OdpovedStatus.Status.VysledekKod));
+            Assert.Equal(VysledekSubKodType.NEVALIDNIZADOST, bezAgendaInfo.OdpovedStatus.Status.VysledekDetail[0].VysledekSubKod);
+            Assert.All(new[] { vystupJakoDotaz, vedlejsiEntita, bezZadosti, bezAgendaInfo }, o => Assert.Equal(VysledekKodType.CHYBA, o.OdpovedStatus.Status.VysledekKod));
         }
     }
 }

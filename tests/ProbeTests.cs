@@ -13,9 +13,9 @@ namespace PAISService.Tests
             this.sluzby = sluzby;
         }
 
-        private static ProbeResponseType Proba(ZadostAgendaInfoGsbType agendaInfo)
+        private static ProbeResponseType Proba(ZadostAgendaInfoGsbType agendaInfo, bool sGsbInfo = true)
         {
-            var probe = new ProbeType { ZadostAgendaInfo = agendaInfo, ZadostGsbInfo = new ZadostGsbInfoGsbType { GsbZadostId = "G-1", GsbKrokId = "K-1" } };
+            var probe = new ProbeType { ZadostAgendaInfo = agendaInfo, ZadostGsbInfo = sGsbInfo ? new ZadostGsbInfoGsbType { GsbZadostId = "G-1", GsbKrokId = "K-1" } : null };
             return Sluzby.Kanal<paisProbePortType>("PaisProbe").paisProbe(new paisProbeRequest(probe)).ProbeResponse;
         }
 
@@ -35,13 +35,14 @@ namespace PAISService.Tests
         }
 
         [Fact]
-        public void Probe_without_agenda_info_answers_error_23_and_logs_it()
+        public void Probe_without_agenda_or_gsb_info_answers_error_23_and_logs_it()
         {
-            var odpoved = Proba(null);
-
-            Assert.Equal(VysledekKodType.CHYBA, odpoved.OdpovedStatus.Status.VysledekKod);
-            Assert.Equal("23", odpoved.OdpovedStatus.Status.VysledekDetail[0].VysledekAppKod);
-            Assert.Equal(VysledekSubKodType.APLIKACNICHYBA, odpoved.OdpovedStatus.Status.VysledekDetail[0].VysledekSubKod);
+            foreach (var odpoved in new[] { Proba(null), Proba(new ZadostAgendaInfoGsbType { AgendaZadostId = "A-1" }, false) })
+            {
+                Assert.Equal(VysledekKodType.CHYBA, odpoved.OdpovedStatus.Status.VysledekKod);
+                Assert.Equal("23", odpoved.OdpovedStatus.Status.VysledekDetail[0].VysledekAppKod);
+                Assert.Equal(VysledekSubKodType.APLIKACNICHYBA, odpoved.OdpovedStatus.Status.VysledekDetail[0].VysledekSubKod);
+            }
             Assert.True(sluzby.StubVypsal("ZalogujChybu komentar=paisProbe"));
         }
     }

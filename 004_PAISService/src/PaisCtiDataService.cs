@@ -31,6 +31,8 @@ namespace PAISService
                 if (request.CtiData == null) Exten.Faul(VysledekSubKodType._21, "paisCtiDataRequest.CtiData je NULL");
                 if (request.CtiData.Zadost == null) Exten.Faul(VysledekSubKodType._21, "paisCtiDataRequest.CtiData.Zadost je NULL");
                 if (request.CtiData.Zadost.CtiDataData == null) Exten.Faul(VysledekSubKodType._21, "paisCtiDataRequest.CtiData.Zadost.CtiDataData je NULL");
+                if (request.CtiData.ZadostAgendaInfo == null) Exten.Faul(VysledekSubKodType._21, "paisCtiDataRequest.CtiData.ZadostAgendaInfo je NULL");
+                if (request.CtiData.ZadostGsbInfo == null) Exten.Faul(VysledekSubKodType._21, "paisCtiDataRequest.CtiData.ZadostGsbInfo je NULL");
 
                 var req = new PAISLib.Toolkit.EntitaInfoGsbTypeW(request.CtiData.EntitaInfo);
                 string data = request.CtiData.Zadost.CtiDataData.OuterXml;

@@ -107,7 +107,8 @@ namespace PAISService
                 result.ProbeResponse.OdpovedPaisInfo.OdpovedInfo = new OdpovedGsbInfoGsbType();
                 result.ProbeResponse.OdpovedPaisInfo.OdpovedInfo.AgendaOdpovedId = Guid.NewGuid().ToString();
                 // Only GsbKrokId is echoed here; OdpovedZadostInfo is not set in error responses.
-                result.ProbeResponse.OdpovedPaisInfo.OdpovedInfo.GsbKrokId = request.Probe.ZadostGsbInfo.GsbKrokId;
+                if (request != null && request.Probe != null && request.Probe.ZadostGsbInfo != null)
+                    result.ProbeResponse.OdpovedPaisInfo.OdpovedInfo.GsbKrokId = request.Probe.ZadostGsbInfo.GsbKrokId;
                 result.ProbeResponse.OdpovedPaisInfo.Ais =  Properties.Settings.Default.Ais;
                 result.ProbeResponse.OdpovedStatus.Status.VysledekKod = VysledekKodType.Item1;
                 result.ProbeResponse.OdpovedStatus.Status.VysledekDetail = listDetail.ToArray();
@@ -128,7 +129,8 @@ namespace PAISService
                 result.ProbeResponse.OdpovedPaisInfo = new OdpovedPaisInfoGsbType();
                 result.ProbeResponse.OdpovedPaisInfo.OdpovedInfo = new OdpovedGsbInfoGsbType();
                 result.ProbeResponse.OdpovedPaisInfo.OdpovedInfo.AgendaOdpovedId = Guid.NewGuid().ToString();
-                result.ProbeResponse.OdpovedPaisInfo.OdpovedInfo.GsbKrokId = request.Probe.ZadostGsbInfo.GsbKrokId;
+                if (request != null && request.Probe != null && request.Probe.ZadostGsbInfo != null)
+                    result.ProbeResponse.OdpovedPaisInfo.OdpovedInfo.GsbKrokId = request.Probe.ZadostGsbInfo.GsbKrokId;
                 result.ProbeResponse.OdpovedPaisInfo.Ais = Properties.Settings.Default.Ais;
                 result.ProbeResponse.OdpovedStatus.Status.VysledekKod = VysledekKodType.Item1;
                 List<StatusGsbTypeVysledekDetail> listDetail = new List<StatusGsbTypeVysledekDetail>();
