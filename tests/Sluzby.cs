@@ -21,7 +21,7 @@ namespace PAISService.Tests
         public Sluzby()
         {
             Spust("stubs", "LogServer.exe", 1, vystupStubu);
-            Spust("004_PAISService", "PAISService.exe", 3, new List<string>());
+            Spust("PAISService", "PAISService.exe", 3, new List<string>());
         }
 
         private void Spust(string slozka, string exe, int radku, List<string> vystup)
