@@ -2,8 +2,6 @@ namespace PAISService
 {
     using System;
     using System.ServiceModel;
-    using P1K = PAISLib;
-    using P2IS = SytaTro;
 
   /// <summary>
   /// Extensions pro GsbTypes
@@ -16,7 +14,7 @@ namespace PAISService
     /// </summary>
     /// <param name="errorCode">GSB kód</param>
     /// <param name="errorDetailCode">AGENDA kód</param>
-    public static void Faul(this P1K.VysledekSubKodType errorCode, string errorDetailCode)
+    public static void Faul(this PAISLib.VysledekSubKodType errorCode, string errorDetailCode)
     {
       var reason = new FaultReason(string.Format("{0}|{1}", errorCode, errorDetailCode));
       throw new FaultException(reason);
@@ -26,7 +24,7 @@ namespace PAISService
     /// </summary>
     /// <param name="errorCode">GSB kód</param>
     /// <param name="errorDetailCode">AGENDA kód</param>
-    public static void Faul(this P2IS.VysledekSubKodType errorCode, string errorDetailCode)
+    public static void Faul(this SytaTro.VysledekSubKodType errorCode, string errorDetailCode)
     {
       var reason = new FaultReason(string.Format("{0}|{1}", errorCode, errorDetailCode));
       throw new FaultException(reason);
@@ -48,7 +46,7 @@ namespace PAISService
       }
       catch (Exception)
       {
-        PAISService.Exten.Faul(P1K.VysledekSubKodType._23, "Chyba při logování aplikace");
+        PAISService.Exten.Faul(PAISLib.VysledekSubKodType._23, "Chyba při logování aplikace");
       }
       finally
       {
