@@ -22,20 +22,20 @@ namespace PAISService.Provoz
                 {
                     Exten.Faul(VysledekSubKodType.ZadostNeobsahujeZadnouEntitu, "Není entita");
                 }
-                VystupKockaType systup = new VystupKockaType();
-                systup.Chovatel = new ChovatelType();
-                systup.Chovatel.Jmeno = entita.NecoUplneJineho;
-                systup.Chovatel.Prijmeni = entita.Prezdivka;
+                VystupKockaType vystup = new VystupKockaType();
+                vystup.Chovatel = new ChovatelType();
+                vystup.Chovatel.Jmeno = entita.NecoUplneJineho;
+                vystup.Chovatel.Prijmeni = entita.Prezdivka;
                 List<KockaType> SeznamKocek = new List<KockaType>();
                 // Only the first cat sets SrstSpecified, so the second cat's coat is omitted from
                 // the reply.
                 SeznamKocek.Add(new KockaType() { JmenoRodice = "Anna", Srst = SrstType.Dlouhosrsta, SrstSpecified = true, Velikost=VelikostType.Stredni });
                 SeznamKocek.Add(new KockaType() { JmenoRodice = "Grenada", Velikost = VelikostType.Velka });
-                systup.SeznamKocek = SeznamKocek.ToArray();
+                vystup.SeznamKocek = SeznamKocek.ToArray();
                 if (!string.IsNullOrWhiteSpace(AIFO))
                 {
-                    systup.EntitaGsb = new EntitaGsbType();
-                    systup.EntitaGsb.Item = new Dummi.v1.LokalniAifoType() { Value = 1 };
+                    vystup.EntitaGsb = new EntitaGsbType();
+                    vystup.EntitaGsb.Item = new Dummi.v1.LokalniAifoType() { Value = 1 };
                     MapaAifoType mapa = new MapaAifoType();
                     mapa.Items = new PrevodAifoType[1];
                     mapa.Items[0] = new PrevodAifoType();
@@ -46,7 +46,7 @@ namespace PAISService.Provoz
                     mapa.lokalniAifoOd = PAISService.Properties.Settings.Default.Ais;
                     entitaInfo.Item = mapa;
                 }
-                odpoved.Add(systup);
+                odpoved.Add(vystup);
             }
             catch (FaultException fe)
             {

@@ -23,23 +23,23 @@ namespace PAISService.Provoz
                 {
                     Exten.Faul(VysledekSubKodType.ZadostNeobsahujeZadnouEntitu, "Není entita");
                 }
-                VystupPesType systup = new VystupPesType();
-                systup.Chovatel = new ChovatelType();
+                VystupPesType vystup = new VystupPesType();
+                vystup.Chovatel = new ChovatelType();
                 // Only the owner's first name comes from the request; the surname is fixed.
-                systup.Chovatel.Jmeno = entita.NecoJineho;
-                systup.Chovatel.Prijmeni = "Novák";
+                vystup.Chovatel.Jmeno = entita.NecoJineho;
+                vystup.Chovatel.Prijmeni = "Novák";
                 List<PesType> SeznamPsu = new List<PesType>();
                 // The second dog sets no VelikostSpecified, so its size is left out of the
                 // serialized reply.
                 SeznamPsu.Add(new PesType() { DatumNarozeni = new DateTime(2010, 1, 1), Jmeno = "Azor", Srst = SrstType.Dlouhosrsta, Velikost=VelikostType.Stredni, VelikostSpecified=true });
                 SeznamPsu.Add(new PesType() { DatumNarozeni = new DateTime(2015, 12, 10), Jmeno = "Asta",Srst=SrstType.Kratkosrsta});
-                systup.SeznamPsu = SeznamPsu.ToArray();
+                vystup.SeznamPsu = SeznamPsu.ToArray();
                 // A null, empty or whitespace AIFO skips the mapping and leaves entitaInfo
                 // untouched.
                 if (!string.IsNullOrWhiteSpace(AIFO))
                 {
-                    systup.EntitaGsb = new EntitaGsbType();
-                    systup.EntitaGsb.Item = new Dummi.v1.LokalniAifoType() { Value = 1 };
+                    vystup.EntitaGsb = new EntitaGsbType();
+                    vystup.EntitaGsb.Item = new Dummi.v1.LokalniAifoType() { Value = 1 };
                     MapaAifoType mapa = new MapaAifoType();
                     mapa.Items = new PrevodAifoType[1];
                     mapa.Items[0] = new PrevodAifoType();
@@ -50,7 +50,7 @@ namespace PAISService.Provoz
                     mapa.lokalniAifoOd = PAISService.Properties.Settings.Default.Ais;
                     entitaInfo.Item = mapa;
                 }
-                odpoved.Add(systup);
+                odpoved.Add(vystup);
             }
             catch (FaultException fe)
             {
