@@ -8,9 +8,6 @@ namespace PAISService
     using PAISLib;
     using PAISLib.Toolkit;
 
-    using P1K = PAISLib;
-    using P2IS = SytaTro;
-
     /// <summary>
     /// Ctení konteksts v dummi webové službě
     /// </summary>
@@ -69,21 +66,21 @@ namespace PAISService
 
                     if (dotaz.Item == null)
                     {
-                        Exten.Faul(VysledekSubKodType._16, ("PaisDotazType.Item je NULL"));
+                        Exten.Faul(VysledekSubKodType._16, "PaisDotazType.Item je NULL");
                     }
                     
                     if ((dotaz.Item as PaisDotazTypeEntita) == null)
                     {
-                        Exten.Faul(VysledekSubKodType._16, ("PaisDotazType.Item není PaisDotazTypeEntita"));
+                        Exten.Faul(VysledekSubKodType._16, "PaisDotazType.Item není PaisDotazTypeEntita");
                     }
 
                     var item = dotaz.Item as PaisDotazTypeEntita;
                     if(item.KontextData == null)
                     {
-                        Exten.Faul(VysledekSubKodType._20, ("PaisDotazTypeEntita.KontextData je NULL"));
+                        Exten.Faul(VysledekSubKodType._20, "PaisDotazTypeEntita.KontextData je NULL");
                     }
                     
-                      var respEntity = new P1K.EntitaInfoGsbType();
+                      var respEntity = new PAISLib.EntitaInfoGsbType();
                       
                       odpoved.KontextData = Provoz.CtiData.Proved(item.KontextData,respEntity, req);
                       if (respEntity != null)
@@ -101,7 +98,7 @@ namespace PAISService
                         var statusD = new StatusGsbTypeVysledekDetail();
                         statusD.VysledekAppKod = "1";
                         statusD.VysledekSubKod = VysledekSubKodType._18;
-                        statusD.VysledekPopis = string.Format("Nebyl nalezen žádný záznam");
+                        statusD.VysledekPopis = "Nebyl nalezen žádný záznam";
                         lst.Add(statusD);
                         response.CtiDataResponse.OdpovedStatus.Status.VysledekDetail = lst.ToArray();
                       }
@@ -178,7 +175,7 @@ namespace PAISService
                 var status = new StatusGsbTypeVysledekDetail();
                 status.VysledekAppKod = "23";
                 status.VysledekSubKod = VysledekSubKodType._23;
-                status.VysledekPopis = string.Format("Doško k neznámé chybě na odstranění se pracuje");
+                status.VysledekPopis = "Doško k neznámé chybě na odstranění se pracuje";
                 lst.Add(status);
                 response.CtiDataResponse.OdpovedStatus.Status.VysledekDetail = lst.ToArray();
                 response.CtiDataResponse.OdpovedStatus.CasOdpovedi = DateTime.Now;

@@ -81,7 +81,7 @@ namespace PAISService
                 }
                 if (!String.IsNullOrWhiteSpace(kod))
                 {
-                    detail.VysledekAppKod = kod.ToString();
+                    detail.VysledekAppKod = kod;
                     detail.VysledekPopis = pop;
                     detail.VysledekSubKod = (VysledekSubKodType)Enum.Parse(typeof(VysledekSubKodType), kod);
                     listDetail.Add(detail);

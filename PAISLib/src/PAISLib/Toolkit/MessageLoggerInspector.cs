@@ -20,8 +20,7 @@ namespace PAISLib.Toolkit
         /// </summary>
         public void AfterReceiveReply(ref Message reply, object correlationState)
         {
-            string s = reply.ToString();
-            log.L(Format.FormatXml(s));
+            log.L(Format.FormatXml(reply.ToString()));
         }
 
 

@@ -44,7 +44,6 @@ namespace PAISLib.Toolkit {
             serializer.Serialize(s2, dotaz);
 
             XmlDocument docX = new XmlDocument();
-            string s = textWriter.ToString();
             // Re-parsing the serialized text gives an element in a fresh document, detached from
             // the serializer's writer.
             docX.LoadXml(textWriter.ToString());
@@ -85,8 +84,7 @@ namespace PAISLib.Toolkit {
                 var p1 = req.IndexOf("xmlns:xsd", z, p - z);
                 if (p1 < 0) // Prefix xsd nebyl nalezen
                 {
-                    var req2 = req.Insert(p, " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" ");
-                    req = req2;
+                    req = req.Insert(p, " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" ");
                 }
             }
             return req;
